@@ -1,12 +1,24 @@
 using System;
 using System.ComponentModel;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 [assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("BookClubModel", "FK_BookOfDay_Books", "Books", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(BookShelf.Domain.Web.Models.Book), "BookOfDay", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(BookShelf.Domain.Web.Models.BookOfDay), true)]
+[assembly: EdmRelationshipAttribute("BookClubModel", "FK_Books_Categories", "Categories", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(BookShelf.Domain.Web.Models.Category), "Books", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(BookShelf.Domain.Web.Models.Book), true)]
+[assembly: EdmRelationshipAttribute("BookClubModel", "FK_Books_Members", "Members", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(BookShelf.Domain.Web.Models.Member), "Books", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(BookShelf.Domain.Web.Models.Book), true)]
+[assembly: EdmRelationshipAttribute("BookClubModel", "FK_Checkouts_Books", "Books", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(BookShelf.Domain.Web.Models.Book), "Checkouts", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(BookShelf.Domain.Web.Models.Checkout), true)]
+[assembly: EdmRelationshipAttribute("BookClubModel", "FK_Checkouts_Members", "Members", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(BookShelf.Domain.Web.Models.Member), "Checkouts", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(BookShelf.Domain.Web.Models.Checkout), true)]
+[assembly: EdmRelationshipAttribute("BookClubModel", "FK_Requests_Books", "Books", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(BookShelf.Domain.Web.Models.Book), "Requests", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(BookShelf.Domain.Web.Models.Request), true)]
+[assembly: EdmRelationshipAttribute("BookClubModel", "FK_Requests_Checkouts", "Checkouts", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(BookShelf.Domain.Web.Models.Checkout), "Requests", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(BookShelf.Domain.Web.Models.Request), true)]
+[assembly: EdmRelationshipAttribute("BookClubModel", "FK_Requests_Members", "Members", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(BookShelf.Domain.Web.Models.Member), "Requests", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(BookShelf.Domain.Web.Models.Request), true)]
+
+#endregion
 namespace BookShelf.Domain.Web.Models
 {
     #region Contexts
@@ -1022,6 +1034,231 @@ namespace BookShelf.Domain.Web.Models
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Request>("BookClubModel.FK_Requests_Checkouts", "Requests", value);
+                }
+            }
+        }
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="BookClubModel", Name="Member")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Member : EntityObject
+    {
+        #region Factory Method
+    
+        /// <summary>
+        /// Create a new Member object.
+        /// </summary>
+        /// <param name="memberID">Initial value of the MemberID property.</param>
+        /// <param name="userName">Initial value of the UserName property.</param>
+        /// <param name="email">Initial value of the Email property.</param>
+        /// <param name="question">Initial value of the Question property.</param>
+        /// <param name="answer">Initial value of the Answer property.</param>
+        public static Member CreateMember(global::System.Int32 memberID, global::System.String userName, global::System.String email, global::System.String question, global::System.String answer)
+        {
+            Member member = new Member();
+            member.MemberID = memberID;
+            member.UserName = userName;
+            member.Email = email;
+            member.Question = question;
+            member.Answer = answer;
+            return member;
+        }
+        #endregion
+        #region Primitive Properties
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 MemberID
+        {
+            get
+            {
+                return _MemberID;
+            }
+            set
+            {
+                if (_MemberID != value)
+                {
+                    ReportPropertyChanging("MemberID");
+                    _MemberID = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("MemberID");
+                }
+            }
+        }
+        private global::System.Int32 _MemberID;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String UserName
+        {
+            get
+            {
+                return _UserName;
+            }
+            set
+            {
+                ReportPropertyChanging("UserName");
+                _UserName = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("UserName");
+            }
+        }
+        private global::System.String _UserName;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String Email
+        {
+            get
+            {
+                return _Email;
+            }
+            set
+            {
+                ReportPropertyChanging("Email");
+                _Email = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("Email");
+            }
+        }
+        private global::System.String _Email;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String FriendlyName
+        {
+            get
+            {
+                return _FriendlyName;
+            }
+            set
+            {
+                ReportPropertyChanging("FriendlyName");
+                _FriendlyName = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("FriendlyName");
+            }
+        }
+        private global::System.String _FriendlyName;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String Question
+        {
+            get
+            {
+                return _Question;
+            }
+            set
+            {
+                ReportPropertyChanging("Question");
+                _Question = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("Question");
+            }
+        }
+        private global::System.String _Question;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String Answer
+        {
+            get
+            {
+                return _Answer;
+            }
+            set
+            {
+                ReportPropertyChanging("Answer");
+                _Answer = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("Answer");
+            }
+        }
+        private global::System.String _Answer;
+    
+        #endregion
+        #region Navigation Properties
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        [SoapIgnore()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("BookClubModel", "FK_Books_Members", "Books")]
+        public EntityCollection<Book> Books
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Book>("BookClubModel.FK_Books_Members", "Books");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Book>("BookClubModel.FK_Books_Members", "Books", value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        [SoapIgnore()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("BookClubModel", "FK_Checkouts_Members", "Checkouts")]
+        public EntityCollection<Checkout> Checkouts
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Checkout>("BookClubModel.FK_Checkouts_Members", "Checkouts");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Checkout>("BookClubModel.FK_Checkouts_Members", "Checkouts", value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        [SoapIgnore()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("BookClubModel", "FK_Requests_Members", "Requests")]
+        public EntityCollection<Request> Requests
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Request>("BookClubModel.FK_Requests_Members", "Requests");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Request>("BookClubModel.FK_Requests_Members", "Requests", value);
                 }
             }
         }

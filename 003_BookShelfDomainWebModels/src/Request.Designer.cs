@@ -1,4 +1,4 @@
-namespace BookShelf.Web.Models
+namespace BookShelf.Domain.Web.Models
 {
     #region Contexts
     
@@ -7,8 +7,8 @@ namespace BookShelf.Web.Models
     /// </summary>
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BookClubModel", Name="Request")]
-    public partial class Request : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BookClubModel", Name="Request")]
+    public partial class Request : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -37,7 +37,7 @@ namespace BookShelf.Web.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 RequestID
         {
             get
@@ -49,7 +49,7 @@ namespace BookShelf.Web.Models
                 if (_RequestID != value)
                 {
                     this.ReportPropertyChanging("RequestID");
-                    _RequestID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _RequestID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("RequestID");
                 }
             }
@@ -59,7 +59,7 @@ namespace BookShelf.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 BookID
         {
@@ -70,7 +70,7 @@ namespace BookShelf.Web.Models
             set
             {
                 this.ReportPropertyChanging("BookID");
-                _BookID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BookID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("BookID");
             }
         }
@@ -80,7 +80,7 @@ namespace BookShelf.Web.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 MemberID
         {
             get
@@ -90,7 +90,7 @@ namespace BookShelf.Web.Models
             set
             {
                 this.ReportPropertyChanging("MemberID");
-                _MemberID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MemberID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MemberID");
             }
         }
@@ -100,7 +100,7 @@ namespace BookShelf.Web.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime RequestDate
         {
             get
@@ -110,7 +110,7 @@ namespace BookShelf.Web.Models
             set
             {
                 this.ReportPropertyChanging("RequestDate");
-                _RequestDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RequestDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RequestDate");
             }
         }
@@ -120,7 +120,7 @@ namespace BookShelf.Web.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 CheckoutID
         {
             get
@@ -130,7 +130,7 @@ namespace BookShelf.Web.Models
             set
             {
                 this.ReportPropertyChanging("CheckoutID");
-                _CheckoutID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CheckoutID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CheckoutID");
             }
         }
@@ -142,7 +142,7 @@ namespace BookShelf.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BookClubModel", "FK_Requests_Books", "Books")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BookClubModel", "FK_Requests_Books", "Books")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -150,11 +150,11 @@ namespace BookShelf.Web.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Book>("BookClubModel.FK_Requests_Books", "Books").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Book>("BookClubModel.FK_Requests_Books", "Books").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Book>("BookClubModel.FK_Requests_Books", "Books").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Book>("BookClubModel.FK_Requests_Books", "Books").Value = value;
             }
         }
         /// <summary>
@@ -162,17 +162,17 @@ namespace BookShelf.Web.Models
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Book> BookReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Book> BookReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Book>("BookClubModel.FK_Requests_Books", "Books");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Book>("BookClubModel.FK_Requests_Books", "Books");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Book>("BookClubModel.FK_Requests_Books", "Books", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Book>("BookClubModel.FK_Requests_Books", "Books", value);
                 }
             }
         }
@@ -181,7 +181,7 @@ namespace BookShelf.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BookClubModel", "FK_Requests_Checkouts", "Checkouts")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BookClubModel", "FK_Requests_Checkouts", "Checkouts")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -189,11 +189,11 @@ namespace BookShelf.Web.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Checkout>("BookClubModel.FK_Requests_Checkouts", "Checkouts").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Checkout>("BookClubModel.FK_Requests_Checkouts", "Checkouts").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Checkout>("BookClubModel.FK_Requests_Checkouts", "Checkouts").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Checkout>("BookClubModel.FK_Requests_Checkouts", "Checkouts").Value = value;
             }
         }
         /// <summary>
@@ -201,17 +201,17 @@ namespace BookShelf.Web.Models
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Checkout> CheckoutReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Checkout> CheckoutReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Checkout>("BookClubModel.FK_Requests_Checkouts", "Checkouts");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Checkout>("BookClubModel.FK_Requests_Checkouts", "Checkouts");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Checkout>("BookClubModel.FK_Requests_Checkouts", "Checkouts", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Checkout>("BookClubModel.FK_Requests_Checkouts", "Checkouts", value);
                 }
             }
         }
@@ -220,7 +220,7 @@ namespace BookShelf.Web.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BookClubModel", "FK_Requests_Members", "Members")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BookClubModel", "FK_Requests_Members", "Members")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -228,11 +228,11 @@ namespace BookShelf.Web.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Member>("BookClubModel.FK_Requests_Members", "Members").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Member>("BookClubModel.FK_Requests_Members", "Members").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Member>("BookClubModel.FK_Requests_Members", "Members").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Member>("BookClubModel.FK_Requests_Members", "Members").Value = value;
             }
         }
         /// <summary>
@@ -240,17 +240,17 @@ namespace BookShelf.Web.Models
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Member> MemberReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Member> MemberReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Member>("BookClubModel.FK_Requests_Members", "Members");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Member>("BookClubModel.FK_Requests_Members", "Members");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Member>("BookClubModel.FK_Requests_Members", "Members", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Member>("BookClubModel.FK_Requests_Members", "Members", value);
                 }
             }
         }
