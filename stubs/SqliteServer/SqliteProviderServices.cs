@@ -19,6 +19,7 @@ namespace SqliteServer
         protected override DbCommandDefinition CreateDbCommandDefinition(DbProviderManifest providerManifest, DbCommandTree commandTree)
         {
             var command = DbProviderFactories.GetFactory(ProviderInvariantName).CreateCommand();
+            // EF sets the values of the tree's parameters by their names, so they keep them.
             foreach (var parameter in commandTree.Parameters)
                 AddParameter(command, parameter.Key, parameter.Value, null);
             command.CommandText = new SqliteSqlGenerator(command).Generate(commandTree);

@@ -24,6 +24,14 @@ namespace SqliteServer
             }
         }
 
+        private static readonly Dictionary<DbExpressionKind, string> Infix = new Dictionary<DbExpressionKind, string>
+        {
+            { DbExpressionKind.And, " AND " }, { DbExpressionKind.Or, " OR " },
+            { DbExpressionKind.Equals, " = " }, { DbExpressionKind.NotEquals, " <> " },
+            { DbExpressionKind.LessThan, " < " }, { DbExpressionKind.LessThanOrEquals, " <= " },
+            { DbExpressionKind.GreaterThan, " > " }, { DbExpressionKind.GreaterThanOrEquals, " >= " }
+        };
+
         private readonly DbCommand _command;
         private readonly Dictionary<string, string> _aliases = new Dictionary<string, string>();
 
@@ -143,6 +151,9 @@ namespace SqliteServer
         private string Scalar(DbExpression e)
         {
             var binary = e as DbBinaryExpression;
+            string infix;
+            if (binary != null && Infix.TryGetValue(e.ExpressionKind, out infix))
+                return "(" + Scalar(binary.Left) + infix + Scalar(binary.Right) + ")";
             switch (e.ExpressionKind)
             {
                 case DbExpressionKind.Property:
@@ -163,22 +174,6 @@ namespace SqliteServer
                     return "(" + Scalar(((DbIsNullExpression)e).Argument) + " IS NULL)";
                 case DbExpressionKind.Not:
                     return "(NOT " + Scalar(((DbNotExpression)e).Argument) + ")";
-                case DbExpressionKind.And:
-                    return "(" + Scalar(binary.Left) + " AND " + Scalar(binary.Right) + ")";
-                case DbExpressionKind.Or:
-                    return "(" + Scalar(binary.Left) + " OR " + Scalar(binary.Right) + ")";
-                case DbExpressionKind.Equals:
-                    return "(" + Scalar(binary.Left) + " = " + Scalar(binary.Right) + ")";
-                case DbExpressionKind.NotEquals:
-                    return "(" + Scalar(binary.Left) + " <> " + Scalar(binary.Right) + ")";
-                case DbExpressionKind.LessThan:
-                    return "(" + Scalar(binary.Left) + " < " + Scalar(binary.Right) + ")";
-                case DbExpressionKind.LessThanOrEquals:
-                    return "(" + Scalar(binary.Left) + " <= " + Scalar(binary.Right) + ")";
-                case DbExpressionKind.GreaterThan:
-                    return "(" + Scalar(binary.Left) + " > " + Scalar(binary.Right) + ")";
-                case DbExpressionKind.GreaterThanOrEquals:
-                    return "(" + Scalar(binary.Left) + " >= " + Scalar(binary.Right) + ")";
                 default:
                     throw new NotSupportedException(e.ExpressionKind.ToString());
             }
