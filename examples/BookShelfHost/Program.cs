@@ -37,7 +37,7 @@ namespace BookShelfHost
             {
                 var service = new AuthenticationService();
                 var user = service.Login(args[1], args[2], false, null);
-                Console.WriteLine(user == null ? "Login: refused" : "Login: " + user.Name + ", friendly name " + user.FriendlyName);
+                Console.WriteLine(user == null ? "Login: refused" : "Login: " + Describe(user));
                 Console.WriteLine("GetUser: " + Describe(service.GetUser()));
                 Console.WriteLine("Logout: " + Describe(service.Logout()));
                 return user == null ? 1 : 0;

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data.Common;
 using System.IO;
 using Xunit;
@@ -14,9 +15,10 @@ namespace BookShelf.Tests
         {
             Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             File.Delete("bookshelf.db");
-            using (var connection = DbProviderFactories.GetFactory("Mono.Data.Sqlite").CreateConnection())
+            var settings = ConfigurationManager.ConnectionStrings["BookShelf"];
+            using (var connection = DbProviderFactories.GetFactory(settings.ProviderName).CreateConnection())
             {
-                connection.ConnectionString = "Data Source=bookshelf.db";
+                connection.ConnectionString = settings.ConnectionString;
                 connection.Open();
                 foreach (var schema in Directory.GetFiles(".", "*.sql"))
                 {
