@@ -24,6 +24,8 @@ namespace BookShelf.Web
 
             MembershipCreateStatus createStatus;
             var membershipUser = Membership.CreateUser(user.UserName, password, user.Email, user.Question, user.Answer, false, null, out createStatus);
+            if (createStatus != MembershipCreateStatus.Success)
+                return createStatus <= MembershipCreateStatus.DuplicateEmail ? (CreateUserStatus)createStatus : CreateUserStatus.Failure;
             var jWorkflow = new OrderWorkflow(new BookShelfUOW());
             
 

@@ -84,7 +84,7 @@ namespace BookShelf.Tests
         }
 
         [Fact]
-        public void DuplicateUserNameAndEmailAreRefused()
+        public void DuplicateUserNameEmailAndRefusedAccountAreNotRecorded()
         {
             _registration.CreateUser(Anna(), "secret#12");
             var sameName = Anna();
@@ -93,6 +93,7 @@ namespace BookShelf.Tests
             var sameEmail = Anna();
             sameEmail.UserName = "anna2";
             Assert.Equal(CreateUserStatus.DuplicateEmail, _registration.CreateUser(sameEmail, "secret#12"));
+            Assert.Equal(CreateUserStatus.InvalidPassword, _registration.CreateUser(new RegistrationData { UserName = "bernd", Email = "bernd@example.org", Question = "Town?", Answer = "Kiel" }, ""));
             Assert.Single(_registration.GetUsers());
         }
 
