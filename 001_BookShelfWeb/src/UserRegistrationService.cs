@@ -26,7 +26,7 @@ namespace BookShelf.Web
             var membershipUser = Membership.CreateUser(user.UserName, password, user.Email, user.Question, user.Answer, false, null, out createStatus);
             if (createStatus != MembershipCreateStatus.Success)
                 return createStatus <= MembershipCreateStatus.DuplicateEmail ? (CreateUserStatus)createStatus : CreateUserStatus.Failure;
-            var jWorkflow = new OrderWorkflow(new BookShelfUOW());
+            var workflow = new OrderWorkflow(new BookShelfUOW());
             
 
             if (membershipUser != null)
@@ -35,14 +35,14 @@ namespace BookShelf.Web
                 profile.SetPropertyValue("FriendlyName", user.FriendlyName);
                 profile.Save();
             }
-            return jWorkflow.CreateUser(user.Email, user.Question, user.Answer, user.FriendlyName, user.UserName);
+            return workflow.CreateUser(user.Email, user.Question, user.Answer, user.FriendlyName, user.UserName);
 
         }
 
         public IEnumerable<RegistrationData> GetUsers()
         {
-            var jWorkflow = new OrderWorkflow(new BookShelfUOW());
-            return jWorkflow.GetMembers();
+            var workflow = new OrderWorkflow(new BookShelfUOW());
+            return workflow.GetMembers();
 
         }
     }
